@@ -6,22 +6,22 @@ namespace CheckConnectionsExec.TicketServerClient {
     public interface ITicketServer {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicket", ReplyAction="http://tempuri.org/ITicketServer/GetTicketResponse")]
-        TMSoft.TicketServer.TicketResponse GetTicket(TMSoft.TicketServer.TicketRequest data);
+        LordaLia.TicketServer.TicketResponse GetTicket(LordaLia.TicketServer.TicketRequest data);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicket", ReplyAction="http://tempuri.org/ITicketServer/GetTicketResponse")]
-        System.Threading.Tasks.Task<TMSoft.TicketServer.TicketResponse> GetTicketAsync(TMSoft.TicketServer.TicketRequest data);
+        System.Threading.Tasks.Task<LordaLia.TicketServer.TicketResponse> GetTicketAsync(LordaLia.TicketServer.TicketRequest data);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicketV2", ReplyAction="http://tempuri.org/ITicketServer/GetTicketV2Response")]
-        TMSoft.TicketServer.TicketResponseV2 GetTicketV2(TMSoft.TicketServer.TicketRequest data, string productKey);
+        LordaLia.TicketServer.TicketResponseV2 GetTicketV2(LordaLia.TicketServer.TicketRequest data, string productKey);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicketV2", ReplyAction="http://tempuri.org/ITicketServer/GetTicketV2Response")]
-        System.Threading.Tasks.Task<TMSoft.TicketServer.TicketResponseV2> GetTicketV2Async(TMSoft.TicketServer.TicketRequest data, string productKey);
+        System.Threading.Tasks.Task<LordaLia.TicketServer.TicketResponseV2> GetTicketV2Async(LordaLia.TicketServer.TicketRequest data, string productKey);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicketV3", ReplyAction="http://tempuri.org/ITicketServer/GetTicketV3Response")]
-        TMSoft.TicketServer.TicketResponseV3 GetTicketV3(TMSoft.TicketServer.TicketRequest data, string productKey);
+        LordaLia.TicketServer.TicketResponseV3 GetTicketV3(LordaLia.TicketServer.TicketRequest data, string productKey);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/GetTicketV3", ReplyAction="http://tempuri.org/ITicketServer/GetTicketV3Response")]
-        System.Threading.Tasks.Task<TMSoft.TicketServer.TicketResponseV3> GetTicketV3Async(TMSoft.TicketServer.TicketRequest data, string productKey);
+        System.Threading.Tasks.Task<LordaLia.TicketServer.TicketResponseV3> GetTicketV3Async(LordaLia.TicketServer.TicketRequest data, string productKey);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITicketServer/CheckConnection", ReplyAction="http://tempuri.org/ITicketServer/CheckConnectionResponse")]
         string CheckConnection(string msg);
