@@ -62,10 +62,12 @@ namespace CheckConnections.Tests
         [Fact]
         public void RunnerRejectsUnknownArgument()
         {
+            File.WriteAllText(Path.Combine(_dir, "Log.txt"), "old run\n");
             var (exitCode, output, _) = Run(_dir, "mono", "CheckConnections.exe /x");
 
             Assert.Equal(0, exitCode);
             Assert.Equal("Uknown command!\n", output);
+            Assert.Equal("Uknown command!\n", File.ReadAllText(Path.Combine(_dir, "Log.txt")));
         }
 
         [Fact]

@@ -46,6 +46,7 @@ namespace CheckConnections
             else
             {
                 WriteLog("Uknown command!");
+                _writer.Close();
                 // Waits for Enter so the message stays visible before the console closes.
                 Console.ReadLine();
                 return;
@@ -85,6 +86,7 @@ namespace CheckConnections
                     }
                     WriteLog("Failed");
                 }
+                verifier.Dispose();
             }
 
             // Flushing before Close ensures every buffered line reaches the log file.
