@@ -24,21 +24,21 @@ namespace CheckConnectionsExec
             // args[0] is required and must be a SecurityProtocolType name or number, such as
             // "Tls12". A missing argument or an unknown name throws here, before any check runs
             // and before any bit is set.
-            SecurityProtocolType secProtoevel = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), args[0]);
-            ServicePointManager.SecurityProtocol = secProtoevel;
+            SecurityProtocolType securityProtocol = (SecurityProtocolType)Enum.Parse(typeof(SecurityProtocolType), args[0]);
+            ServicePointManager.SecurityProtocol = securityProtocol;
             if (Environment.UserInteractive)
             {
-                Console.WriteLine($"{secProtoevel}:\r");
+                Console.WriteLine($"{securityProtocol}:\r");
             }
             GC.Collect(2, GCCollectionMode.Forced);
             try
             {
-                var cliets = new TicketServerClient.TicketServerClient(GetWsBinding(), GetTicketEnpoint());
+                var client = new TicketServerClient.TicketServerClient(GetWsBinding(), GetTicketEndpoint());
                 var msg = "Test";
-                var answer = cliets.CheckConnection(msg);
+                var answer = client.CheckConnection(msg);
                 // Close runs only when the call succeeds. On failure the client is left to the
                 // garbage collector.
-                cliets.Close();
+                client.Close();
                 GC.Collect(2, GCCollectionMode.Forced);
                 if (Environment.UserInteractive)
                 {
@@ -59,20 +59,20 @@ namespace CheckConnectionsExec
 
             // Sets the same protocol value again, so the tariff check uses the protocol chosen on
             // the command line.
-            ServicePointManager.SecurityProtocol = secProtoevel;
+            ServicePointManager.SecurityProtocol = securityProtocol;
             if (Environment.UserInteractive)
             {
-                Console.WriteLine($"{secProtoevel}:\r");
+                Console.WriteLine($"{securityProtocol}:\r");
             }
             GC.Collect(2, GCCollectionMode.Forced);
 
             try
             {
-                var cliets = new TarfiffProviderClient.TariffProviderClient(GetWsBinding(), GetTariffEnpoint());
+                var client = new TarfiffProviderClient.TariffProviderClient(GetWsBinding(), GetTariffEndpoint());
                 var msg = "Test";
                 // The string "Test" is sent as the client ID. The returned count is not used.
-                var answer = cliets.GetClientCalculationCount(msg);
-                cliets.Close();
+                var answer = client.GetClientCalculationCount(msg);
+                client.Close();
                 GC.Collect(2, GCCollectionMode.Forced);
                 if (Environment.UserInteractive)
                 {
@@ -103,9 +103,9 @@ namespace CheckConnectionsExec
             {
                 // This endpoint is plain http with BasicHttpBinding, so the chosen TLS protocol
                 // and the certificate callback play no part in this check.
-                var cliets = new AppUpdateProvider_V2Client.AppUpdateProvider_V2Client(GetHttpBinding(), GetUpdateEnpoint());
-                var answer = cliets.GetTariffModuleVersionInfo("en-En");
-                cliets.Close();
+                var client = new AppUpdateProvider_V2Client.AppUpdateProvider_V2Client(GetHttpBinding(), GetUpdateEndpoint());
+                var answer = client.GetTariffModuleVersionInfo("en-En");
+                client.Close();
                 GC.Collect(2, GCCollectionMode.Forced);
                 if (Environment.UserInteractive)
                 {
@@ -183,19 +183,19 @@ namespace CheckConnectionsExec
             };
             return ws;
         }
-        private static EndpointAddress GetTicketEnpoint()
+        private static EndpointAddress GetTicketEndpoint()
         {
             EndpointAddress srv = new EndpointAddress("https://license.vendor.example/TicketServer");
 
             return srv;
         }
-        private static EndpointAddress GetTariffEnpoint()
+        private static EndpointAddress GetTariffEndpoint()
         {
             EndpointAddress srv = new EndpointAddress("https://tariffhub.vendor.example/TariffProviderService");
 
             return srv;
         }
-        private static EndpointAddress GetUpdateEnpoint()
+        private static EndpointAddress GetUpdateEndpoint()
         {
             EndpointAddress srv = new EndpointAddress("http://appupdate.vendor.example:41620/AppUpdateProvider_V2");
             return srv;
