@@ -34,8 +34,7 @@ namespace CheckConnectionsExec
             try
             {
                 var client = new TicketServerClient.TicketServerClient(GetWsBinding(), GetTicketEndpoint());
-                var msg = "Test";
-                var answer = client.CheckConnection(msg);
+                client.CheckConnection("Test");
                 // Close runs only when the call succeeds. On failure the client is left to the
                 // garbage collector.
                 client.Close();
@@ -69,9 +68,8 @@ namespace CheckConnectionsExec
             try
             {
                 var client = new TarfiffProviderClient.TariffProviderClient(GetWsBinding(), GetTariffEndpoint());
-                var msg = "Test";
                 // The string "Test" is sent as the client ID. The returned count is not used.
-                var answer = client.GetClientCalculationCount(msg);
+                client.GetClientCalculationCount("Test");
                 client.Close();
                 GC.Collect(2, GCCollectionMode.Forced);
                 if (Environment.UserInteractive)
@@ -104,7 +102,7 @@ namespace CheckConnectionsExec
                 // This endpoint is plain http with BasicHttpBinding, so the chosen TLS protocol
                 // and the certificate callback play no part in this check.
                 var client = new AppUpdateProvider_V2Client.AppUpdateProvider_V2Client(GetHttpBinding(), GetUpdateEndpoint());
-                var answer = client.GetTariffModuleVersionInfo("en-En");
+                client.GetTariffModuleVersionInfo("en-En");
                 client.Close();
                 GC.Collect(2, GCCollectionMode.Forced);
                 if (Environment.UserInteractive)
@@ -127,7 +125,7 @@ namespace CheckConnectionsExec
         /// </summary>
         private static Binding GetWsBinding()
         {
-            WSHttpBinding ws = new WSHttpBinding(SecurityMode.Transport)
+            return new WSHttpBinding(SecurityMode.Transport)
             {
                 CloseTimeout = new TimeSpan(0, 2, 0)
                 ,
@@ -152,7 +150,6 @@ namespace CheckConnectionsExec
 
 
             };
-            return ws;
         }
         /// <summary>
         /// No security mode is set, matching the http update endpoint. It uses the same 2-minute
@@ -161,7 +158,7 @@ namespace CheckConnectionsExec
         private static Binding GetHttpBinding()
         {
 
-            BasicHttpBinding ws = new BasicHttpBinding()
+            return new BasicHttpBinding()
             {
                 CloseTimeout = new TimeSpan(0, 2, 0)
                 ,
@@ -181,24 +178,18 @@ namespace CheckConnectionsExec
                 ,
                 TextEncoding = System.Text.Encoding.UTF8
             };
-            return ws;
         }
         private static EndpointAddress GetTicketEndpoint()
         {
-            EndpointAddress srv = new EndpointAddress("https://license.vendor.example/TicketServer");
-
-            return srv;
+            return new EndpointAddress("https://license.vendor.example/TicketServer");
         }
         private static EndpointAddress GetTariffEndpoint()
         {
-            EndpointAddress srv = new EndpointAddress("https://tariffhub.vendor.example/TariffProviderService");
-
-            return srv;
+            return new EndpointAddress("https://tariffhub.vendor.example/TariffProviderService");
         }
         private static EndpointAddress GetUpdateEndpoint()
         {
-            EndpointAddress srv = new EndpointAddress("http://appupdate.vendor.example:41620/AppUpdateProvider_V2");
-            return srv;
+            return new EndpointAddress("http://appupdate.vendor.example:41620/AppUpdateProvider_V2");
         }
     }
 }
