@@ -145,12 +145,12 @@ namespace CheckConnections
 
         private static string Tabify((string Ssl, List<string> ExitCodes, int TabCount) tuple)
         {
-            string line = tuple.Ssl.ToString() + ":";
+            string line = tuple.Ssl + ":";
             // Pads the name with tabs toward column (TabCount - 1) * 8. For example, with TabCount
             // 3, "Tls12:" (6 characters) gets ceil(10/8) = 2 tabs.
-            if(line.Length <= (tuple.TabCount - 1) * 8)
+            if(line.Length <= (tuple.TabCount - 1) * _TabSize)
             {
-                int inc = (int)Math.Ceiling(((tuple.TabCount - 1) * 8 - line.Length) / (double)_TabSize);
+                int inc = (int)Math.Ceiling(((tuple.TabCount - 1) * _TabSize - line.Length) / (double)_TabSize);
                 for(int i = 0; i < inc; i++)
                 {
                     line += "\t";
