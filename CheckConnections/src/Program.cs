@@ -106,38 +106,38 @@ namespace CheckConnections
                 return (ssl.ToString(), new List<string>() { "Error", "Error", "Error" }, tabCount);
             }
 
-            var res = new ValueTuple<string, List<string>, int>();
-            res.Item2 = new List<string>();
-            res.Item1 = ssl.ToString();
-            res.Item3 = tabCount;
+            (string Ssl, List<string> ExitCodes, int TabCount) res = default;
+            res.ExitCodes = new List<string>();
+            res.Ssl = ssl.ToString();
+            res.TabCount = tabCount;
 
             // Bits 0x1, 0x2 and 0x4 map, in this order, to the three header columns. The order the
             // entries are added must match GetHeaderText.
             if((exitCode & 0x1) == 0x1)
             {
-                res.Item2.Add("OK");
+                res.ExitCodes.Add("OK");
             }
             else
             {
-                res.Item2.Add("Fail");
+                res.ExitCodes.Add("Fail");
             }
 
             if((exitCode & 0x2) == 0x2)
             {
-                res.Item2.Add("OK");
+                res.ExitCodes.Add("OK");
             }
             else
             {
-                res.Item2.Add("Fail");
+                res.ExitCodes.Add("Fail");
             }
 
             if((exitCode & 0x4) == 0x4)
             {
-                res.Item2.Add("OK");
+                res.ExitCodes.Add("OK");
             }
             else
             {
-                res.Item2.Add("Fail");
+                res.ExitCodes.Add("Fail");
             }
 
             return res;
